@@ -28,18 +28,18 @@ namespace com.quavanex.PPRNUI3DCom {
     ,object iData
     )
    {
-      ((com.quavanex.catjdialog.CATLabel)(this._link2)).setImage( "ProductInterferenceManagement.jpg" );
-      ((com.quavanex.catjdialog.CATLabel)(this._link2)).setTitle( "" );
-      ((com.quavanex.catjdialog.CATLabel)(this._link2)).setTooltip( "Interference Management" );
-      ((com.quavanex.catjdialog.CATLabel)(this._link3)).setImage( "Actionmanagement.jpg" );
-      ((com.quavanex.catjdialog.CATLabel)(this._link3)).setTitle( "" );
-      ((com.quavanex.catjdialog.CATLabel)(this._link3)).setTooltip( "Action Management" );
-      ((com.quavanex.catjdialog.CATLabel)(this._link4)).setImage( "Changemanagement.jpg" );
-      ((com.quavanex.catjdialog.CATLabel)(this._link4)).setTitle( "" );
-      ((com.quavanex.catjdialog.CATLabel)(this._link4)).setTooltip( "Change Management" );
-      ((com.quavanex.catjdialog.CATLabel)(this._link5)).setImage( "SupplierChain.jpg" );
-      ((com.quavanex.catjdialog.CATLabel)(this._link5)).setTitle( "" );
-      ((com.quavanex.catjdialog.CATLabel)(this._link5)).setTooltip( "Supplier Chain" );
+      this._link2.setImage( "ProductInterferenceManagement.jpg" );
+      this._link2.setTitle( "" );
+      this._link2.setTooltip( "Interference Management" );
+      this._link3.setImage( "Actionmanagement.jpg" );
+      this._link3.setTitle( "" );
+      this._link3.setTooltip( "Action Management" );
+      this._link4.setImage( "Changemanagement.jpg" );
+      this._link4.setTitle( "" );
+      this._link4.setTooltip( "Change Management" );
+      this._link5.setImage( "SupplierChain.jpg" );
+      this._link5.setTitle( "" );
+      this._link5.setTooltip( "Supplier Chain" );
     }
     /**
      * @exclude
