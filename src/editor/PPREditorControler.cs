@@ -19,9 +19,7 @@ namespace com.quavanex.PPRNUI3DCom.editor {
      */
     public override System.String getSettingsPath()
     {
-     System.String file_separator = java.lang.System.getProperty( "file.separator" );
-     return new System.Text.StringBuilder().Append("pprnavigator").Append
-      (file_separator).Append("editor").ToString();
+     return "pprnavigator" + java.lang.System.getProperty( "file.separator" ) + "editor";
    }
     /**
      * @exclude
